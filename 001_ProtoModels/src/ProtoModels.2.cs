@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace ProtoModels {
@@ -80,6 +81,18 @@ namespace ProtoModels {
   }
 
   [ProtoContract]
+  public class Lead {
+    [ProtoContract]
+    public class Leaderboard {
+      [ProtoContract]
+      public class Prize {}
+
+      [ProtoContract]
+      public class Ranking {}
+    }
+  }
+
+  [ProtoContract]
   public class CloudSyncInfo {
     [ProtoMember(1)]
     public List<CloudSyncFileInfo> files { get; set; }
@@ -106,6 +119,28 @@ namespace ProtoModels {
       public CloudSyncFileInfo () {}
     }
   }
+
+  [ProtoContract]
+  public class CloudSyncData {
+    [ProtoContract]
+    public class CloudSyncFile {}
+  }
+
+  [ProtoContract]
+  public class StatusMessage : Extensible {
+    [ProtoMember(1, IsRequired = true)]
+    public bool success { get; set; }
+
+    [ProtoMember(2)]
+    [DefaultValue("")]
+    public string message { get; set; }
+  }
+
+  [ProtoContract]
+  public class CompetitionMessage {}
+
+  [ProtoContract]
+  public class Pid {}
 
   /// <summary>
   /// Enum values are stored as their numbers, so reordering members is safe only while each Value

@@ -2,6 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoModels;
 
+namespace ProtoBuf {
 public sealed partial class ProtoSerializer : TypeModel
 {
 	/// <summary>
@@ -748,22 +749,22 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		int tournamentType = score.tournamentType;
 		if (tournamentType != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tournamentType, writer);
 		}
 		int gold = score.gold;
 		if (gold != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(gold, writer);
 		}
 		int silver = score.silver;
 		if (silver != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(silver, writer);
 		}
 		int bronze = score.bronze;
 		if (bronze != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(bronze, writer);
 		}
 	}
@@ -837,22 +838,22 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(SkillLevel), skill.GetType());
 		}
 		SkillType type = skill.type;
-		// PLAYER_TYPE_ATTACK is the wire default, 0, and is never written. When reading into an
+		// Serve is the wire default, 0, and is never written. When reading into an
 		// existing SkillLevel that has another type, an absent field 1 leaves that other type in
 		// place.
-		if (type != SkillType.PLAYER_TYPE_ATTACK) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		if (type != SkillType.Serve) {
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each enum member maps to a fixed wire number, independent of the enum's own numeric
 			// values. This table must stay the inverse of the switch in Read. Any member not
 			// listed throws instead of writing an unreadable value.
 			switch (type) {
-			case SkillType.PLAYER_TYPE_BODYCONTROL:
+			case SkillType.Defence:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case SkillType.PLAYER_TYPE_DEFENSE:
+			case SkillType.Setup:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case SkillType.PLAYER_TYPE_UTILITY:
+			case SkillType.Attack:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -869,7 +870,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 	}
 	private static SkillLevel Read(SkillLevel skill, ProtoReader reader) {
-		// Holds PLAYER_TYPE_ATTACK until field 1 is seen. It is copied to the skill only inside
+		// Holds Serve until field 1 is seen. It is copied to the skill only inside
 		// the field-1 branch.
 		SkillType type = default(SkillType);
 		int field;
@@ -886,16 +887,16 @@ public sealed partial class ProtoSerializer : TypeModel
 				// of being skipped.
 				switch (value) {
 				case 0:
-					type = SkillType.PLAYER_TYPE_ATTACK;
+					type = SkillType.Serve;
 					break;
 				case 1:
-					type = SkillType.PLAYER_TYPE_BODYCONTROL;
+					type = SkillType.Defence;
 					break;
 				case 2:
-					type = SkillType.PLAYER_TYPE_DEFENSE;
+					type = SkillType.Setup;
 					break;
 				case 3:
-					type = SkillType.PLAYER_TYPE_UTILITY;
+					type = SkillType.Attack;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(SkillType), value);
@@ -929,4 +930,5 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		return skill;
 	}
+}
 }

@@ -4,6 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoModels;
 
+namespace ProtoBuf {
 public sealed partial class ProtoSerializer : TypeModel
 {
 	/// <summary>
@@ -191,7 +192,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<AchivementDAO> list3 = list;
 				SubItemToken token = ProtoReader.StartSubItem(b);
 				// Passing null makes every element a fresh object.
-				AchivementDAO item = Read(null, b);
+				AchivementDAO item = Read((AchivementDAO)null, b);
 				ProtoReader.EndSubItem(token, b);
 				list3.Add(item);
 			}
@@ -212,7 +213,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// On the wire LINK_EXTERN is 0 and LINK_INTERN is 1. Any other enum value throws instead of
+	/// On the wire AppLink is 0 and PublisherLink is 1. Any other enum value throws instead of
 	/// being written as a raw number.
 	/// </summary>
 	private static void Write(ActionLinkType a, ProtoWriter b)
@@ -220,10 +221,10 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a)
 		{
-		case ActionLinkType.LINK_EXTERN:
+		case ActionLinkType.AppLink:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case ActionLinkType.LINK_INTERN:
+		case ActionLinkType.PublisherLink:
 			ProtoWriter.WriteInt32(1, b);
 			break;
 		default:
@@ -243,10 +244,10 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (value)
 		{
 		case 0:
-			result = ActionLinkType.LINK_EXTERN;
+			result = ActionLinkType.AppLink;
 			break;
 		case 1:
-			result = ActionLinkType.LINK_INTERN;
+			result = ActionLinkType.PublisherLink;
 			break;
 		default:
 			b.ThrowEnumException(typeof(ActionLinkType), value);
@@ -328,18 +329,18 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 			ProtoWriter.WriteString(a.actionLink, b);
 		}
-		// LINK_EXTERN is the wire default 0 and is never written. A missing field 2 therefore
+		// AppLink is the wire default 0 and is never written. A missing field 2 therefore
 		// reads back as the object's current linkType.
-		if (a.linkType != ActionLinkType.LINK_EXTERN)
+		if (a.linkType != ActionLinkType.AppLink)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ActionLinkType value = a.linkType;
 			switch (value)
 			{
-			case ActionLinkType.LINK_EXTERN:
+			case ActionLinkType.AppLink:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case ActionLinkType.LINK_INTERN:
+			case ActionLinkType.PublisherLink:
 				ProtoWriter.WriteInt32(1, b);
 				break;
 			default:
@@ -420,10 +421,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (linkTypeValue)
 				{
 				case 0:
-					linkType = ActionLinkType.LINK_EXTERN;
+					linkType = ActionLinkType.AppLink;
 					break;
 				case 1:
-					linkType = ActionLinkType.LINK_INTERN;
+					linkType = ActionLinkType.PublisherLink;
 					break;
 				default:
 					b.ThrowEnumException(typeof(ActionLinkType), linkTypeValue);
@@ -682,7 +683,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				List<CareerGroupDAO> list3 = list;
 				SubItemToken token = ProtoReader.StartSubItem(b);
-				CareerGroupDAO item = Read(null, b);
+				CareerGroupDAO item = Read((CareerGroupDAO)null, b);
 				ProtoReader.EndSubItem(token, b);
 				list3.Add(item);
 			}
@@ -815,4 +816,5 @@ public sealed partial class ProtoSerializer : TypeModel
 			((IDisposable)enumerator3).Dispose();
 		}
 	}
+}
 }

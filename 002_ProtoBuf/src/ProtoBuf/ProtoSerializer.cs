@@ -56,19 +56,19 @@ namespace ProtoBuf
     }
     #region ProtoModels.SkillType
     /// <summary>
-    /// Field 1 is always written, even for Golf, whose wire value is 0. The numbers 0 to 3 are
+    /// Field 1 is always written, even for Serve, whose wire value is 0. The numbers 0 to 3 are
     /// fixed on the wire, so reordering or renumbering the enum members does not change the
     /// encoding, but changing these literals does. Any value outside the four members throws.
     /// </summary>
     private static void Write(global::ProtoModels.SkillType obj, global::ProtoBuf.ProtoWriter dest)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (obj)
       {
-        case global::ProtoModels.SkillType.Golf: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-        case global::ProtoModels.SkillType.Putt: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case global::ProtoModels.SkillType.Chip: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case global::ProtoModels.SkillType.Drive: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case global::ProtoModels.SkillType.Serve: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case global::ProtoModels.SkillType.Defence: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case global::ProtoModels.SkillType.Setup: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case global::ProtoModels.SkillType.Attack: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
       }
     }
@@ -81,10 +81,10 @@ namespace ProtoBuf
       int raw = source.ReadInt32();
       switch(raw)
       {
-        case 0: return global::ProtoModels.SkillType.Golf;
-        case 1: return global::ProtoModels.SkillType.Putt;
-        case 2: return global::ProtoModels.SkillType.Chip;
-        case 3: return global::ProtoModels.SkillType.Drive;
+        case 0: return global::ProtoModels.SkillType.Serve;
+        case 1: return global::ProtoModels.SkillType.Defence;
+        case 2: return global::ProtoModels.SkillType.Setup;
+        case 3: return global::ProtoModels.SkillType.Attack;
         // ThrowEnumException throws for any raw number outside 0 to 3. The return after it is
         // there only so the method compiles.
         default: source.ThrowEnumException(typeof(global::ProtoModels.SkillType), raw); return default(global::ProtoModels.SkillType);
@@ -100,7 +100,7 @@ namespace ProtoBuf
       // success is written even when false. Every StatusMessage therefore carries field 1, unlike
       // the bools in other records here that are written only when true.
       bool __pbn__success = obj.success;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(__pbn__success, dest);
       string __pbn__message = obj.message;
       // Both null and "" are left out. A message of "" therefore reads back as whatever the new
@@ -177,14 +177,14 @@ namespace ProtoBuf
       // it.
       if(__pbn__machesPlayed != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__machesPlayed, dest);
       }
 
       int __pbn__tournamentType = obj.tournamentType;
       if(__pbn__tournamentType != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(__pbn__tournamentType, dest);
       }
 
@@ -416,7 +416,7 @@ namespace ProtoBuf
       // ackReceived is written only when true. false and absent read back the same.
       if(__pbn__ackReceived != default(bool))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(__pbn__ackReceived, dest);
       }
 
@@ -472,7 +472,7 @@ namespace ProtoBuf
       if(knownTypes.TryGetValue(type, out var key)) return key;
       return -1;
     }
-    protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
     {
       switch(key)
       {
@@ -520,7 +520,7 @@ namespace ProtoBuf
         default: break;
       }
     }
-    protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
     {
       switch(key)
       {
