@@ -59,30 +59,15 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch (b.FieldNumber)
 			{
 			case 1:
-				if (a == null)
-				{
-					AchivementDAO achivementDAO = new AchivementDAO();
-					ProtoReader.NoteObject(achivementDAO, b);
-					a = achivementDAO;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AchivementDAO(), b);
 				a.numStepsCompleted = b.ReadInt32();
 				continue;
 			case 2:
-				if (a == null)
-				{
-					AchivementDAO achivementDAO2 = new AchivementDAO();
-					ProtoReader.NoteObject(achivementDAO2, b);
-					a = achivementDAO2;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AchivementDAO(), b);
 				a.numStepsReported = b.ReadInt32();
 				continue;
 			case 3:
-				if (a == null)
-				{
-					AchivementDAO achivementDAO3 = new AchivementDAO();
-					ProtoReader.NoteObject(achivementDAO3, b);
-					a = achivementDAO3;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AchivementDAO(), b);
 				string name = b.ReadString();
 				// Only a non-null string replaces the current name, so an existing value is kept
 				// otherwise.
@@ -92,31 +77,16 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				continue;
 			case 4:
-				if (a == null)
-				{
-					AchivementDAO achivementDAO4 = new AchivementDAO();
-					ProtoReader.NoteObject(achivementDAO4, b);
-					a = achivementDAO4;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AchivementDAO(), b);
 				a.numStepsSync = b.ReadInt32();
 				continue;
 			}
 			// Unknown field numbers are skipped rather than rejected, so data written with extra
 			// fields still loads.
-			if (a == null)
-			{
-				AchivementDAO achivementDAO5 = new AchivementDAO();
-				ProtoReader.NoteObject(achivementDAO5, b);
-				a = achivementDAO5;
-			}
+			if (a == null) ProtoReader.NoteObject(a = new AchivementDAO(), b);
 			b.SkipField();
 		}
-		if (a == null)
-		{
-			AchivementDAO achivementDAO6 = new AchivementDAO();
-			ProtoReader.NoteObject(achivementDAO6, b);
-			a = achivementDAO6;
-		}
+		if (a == null) ProtoReader.NoteObject(a = new AchivementDAO(), b);
 		return a;
 	}
 
@@ -161,21 +131,11 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (b.FieldNumber != 1)
 			{
-				if (a == null)
-				{
-					AchivementsDAO achivementsDAO = new AchivementsDAO();
-					ProtoReader.NoteObject(achivementsDAO, b);
-					a = achivementsDAO;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AchivementsDAO(), b);
 				b.SkipField();
 				continue;
 			}
-			if (a == null)
-			{
-				AchivementsDAO achivementsDAO2 = new AchivementsDAO();
-				ProtoReader.NoteObject(achivementsDAO2, b);
-				a = achivementsDAO2;
-			}
+			if (a == null) ProtoReader.NoteObject(a = new AchivementsDAO(), b);
 			// list2 remembers the original list so the field is assigned only when a new list had
 			// to be created.
 			List<AchivementDAO> list = a.achivements;
@@ -203,12 +163,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				a.achivements = list2;
 			}
 		}
-		if (a == null)
-		{
-			AchivementsDAO achivementsDAO3 = new AchivementsDAO();
-			ProtoReader.NoteObject(achivementsDAO3, b);
-			a = achivementsDAO3;
-		}
+		if (a == null) ProtoReader.NoteObject(a = new AchivementsDAO(), b);
 		return a;
 	}
 
@@ -283,38 +238,18 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch (b.FieldNumber)
 			{
 			case 1:
-				if (a == null)
-				{
-					ActiveTraining activeTraining = new ActiveTraining();
-					ProtoReader.NoteObject(activeTraining, b);
-					a = activeTraining;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new ActiveTraining(), b);
 				a.id = b.ReadInt32();
 				continue;
 			case 2:
-				if (a == null)
-				{
-					ActiveTraining activeTraining2 = new ActiveTraining();
-					ProtoReader.NoteObject(activeTraining2, b);
-					a = activeTraining2;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new ActiveTraining(), b);
 				a.startTime = b.ReadInt64();
 				continue;
 			}
-			if (a == null)
-			{
-				ActiveTraining activeTraining3 = new ActiveTraining();
-				ProtoReader.NoteObject(activeTraining3, b);
-				a = activeTraining3;
-			}
+			if (a == null) ProtoReader.NoteObject(a = new ActiveTraining(), b);
 			b.SkipField();
 		}
-		if (a == null)
-		{
-			ActiveTraining activeTraining4 = new ActiveTraining();
-			ProtoReader.NoteObject(activeTraining4, b);
-			a = activeTraining4;
-		}
+		if (a == null) ProtoReader.NoteObject(a = new ActiveTraining(), b);
 		return a;
 	}
 
@@ -398,12 +333,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch (b.FieldNumber)
 			{
 			case 1:
-				if (a == null)
-				{
-					AdConfigModel adConfigModel = new AdConfigModel();
-					ProtoReader.NoteObject(adConfigModel, b);
-					a = adConfigModel;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdConfigModel(), b);
 				string actionLink = b.ReadString();
 				if (actionLink != null)
 				{
@@ -411,12 +341,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				continue;
 			case 2:
-				if (a == null)
-				{
-					AdConfigModel adConfigModel2 = new AdConfigModel();
-					ProtoReader.NoteObject(adConfigModel2, b);
-					a = adConfigModel2;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdConfigModel(), b);
 				int linkTypeValue = b.ReadInt32();
 				switch (linkTypeValue)
 				{
@@ -433,12 +358,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				a.linkType = linkType;
 				continue;
 			case 3:
-				if (a == null)
-				{
-					AdConfigModel adConfigModel3 = new AdConfigModel();
-					ProtoReader.NoteObject(adConfigModel3, b);
-					a = adConfigModel3;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdConfigModel(), b);
 				string iconImage = b.ReadString();
 				if (iconImage != null)
 				{
@@ -446,12 +366,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				continue;
 			case 4:
-				if (a == null)
-				{
-					AdConfigModel adConfigModel4 = new AdConfigModel();
-					ProtoReader.NoteObject(adConfigModel4, b);
-					a = adConfigModel4;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdConfigModel(), b);
 				string badgeImage = b.ReadString();
 				if (badgeImage != null)
 				{
@@ -459,65 +374,30 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				continue;
 			case 5:
-				if (a == null)
-				{
-					AdConfigModel adConfigModel5 = new AdConfigModel();
-					ProtoReader.NoteObject(adConfigModel5, b);
-					a = adConfigModel5;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdConfigModel(), b);
 				a.weight = b.ReadSingle();
 				continue;
 			case 6:
-				if (a == null)
-				{
-					AdConfigModel adConfigModel6 = new AdConfigModel();
-					ProtoReader.NoteObject(adConfigModel6, b);
-					a = adConfigModel6;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdConfigModel(), b);
 				a.minWeight = b.ReadSingle();
 				continue;
 			case 7:
-				if (a == null)
-				{
-					AdConfigModel adConfigModel7 = new AdConfigModel();
-					ProtoReader.NoteObject(adConfigModel7, b);
-					a = adConfigModel7;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdConfigModel(), b);
 				a.impressionsToMinWeight = b.ReadInt32();
 				continue;
 			case 8:
-				if (a == null)
-				{
-					AdConfigModel adConfigModel8 = new AdConfigModel();
-					ProtoReader.NoteObject(adConfigModel8, b);
-					a = adConfigModel8;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdConfigModel(), b);
 				a.clicksToMinWeight = b.ReadInt32();
 				continue;
 			case 9:
-				if (a == null)
-				{
-					AdConfigModel adConfigModel9 = new AdConfigModel();
-					ProtoReader.NoteObject(adConfigModel9, b);
-					a = adConfigModel9;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdConfigModel(), b);
 				a.groupIndex = b.ReadInt32();
 				continue;
 			}
-			if (a == null)
-			{
-				AdConfigModel adConfigModel10 = new AdConfigModel();
-				ProtoReader.NoteObject(adConfigModel10, b);
-				a = adConfigModel10;
-			}
+			if (a == null) ProtoReader.NoteObject(a = new AdConfigModel(), b);
 			b.SkipField();
 		}
-		if (a == null)
-		{
-			AdConfigModel adConfigModel11 = new AdConfigModel();
-			ProtoReader.NoteObject(adConfigModel11, b);
-			a = adConfigModel11;
-		}
+		if (a == null) ProtoReader.NoteObject(a = new AdConfigModel(), b);
 		return a;
 	}
 
@@ -559,12 +439,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			switch (b.FieldNumber)
 			{
 			case 1:
-				if (a == null)
-				{
-					AdLogModel adLogModel = new AdLogModel();
-					ProtoReader.NoteObject(adLogModel, b);
-					a = adLogModel;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdLogModel(), b);
 				string adLink = b.ReadString();
 				if (adLink != null)
 				{
@@ -572,47 +447,22 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				continue;
 			case 2:
-				if (a == null)
-				{
-					AdLogModel adLogModel2 = new AdLogModel();
-					ProtoReader.NoteObject(adLogModel2, b);
-					a = adLogModel2;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdLogModel(), b);
 				a.timesShown = b.ReadInt32();
 				continue;
 			case 3:
-				if (a == null)
-				{
-					AdLogModel adLogModel3 = new AdLogModel();
-					ProtoReader.NoteObject(adLogModel3, b);
-					a = adLogModel3;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdLogModel(), b);
 				a.timesClicked = b.ReadInt32();
 				continue;
 			case 4:
-				if (a == null)
-				{
-					AdLogModel adLogModel4 = new AdLogModel();
-					ProtoReader.NoteObject(adLogModel4, b);
-					a = adLogModel4;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new AdLogModel(), b);
 				a.gamesPlayedWhenLastClick = b.ReadInt32();
 				continue;
 			}
-			if (a == null)
-			{
-				AdLogModel adLogModel5 = new AdLogModel();
-				ProtoReader.NoteObject(adLogModel5, b);
-				a = adLogModel5;
-			}
+			if (a == null) ProtoReader.NoteObject(a = new AdLogModel(), b);
 			b.SkipField();
 		}
-		if (a == null)
-		{
-			AdLogModel adLogModel6 = new AdLogModel();
-			ProtoReader.NoteObject(adLogModel6, b);
-			a = adLogModel6;
-		}
+		if (a == null) ProtoReader.NoteObject(a = new AdLogModel(), b);
 		return a;
 	}
 
@@ -657,21 +507,11 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (b.FieldNumber != 1)
 			{
-				if (a == null)
-				{
-					CareerDAO careerDAO = new CareerDAO();
-					ProtoReader.NoteObject(careerDAO, b);
-					a = careerDAO;
-				}
+				if (a == null) ProtoReader.NoteObject(a = new CareerDAO(), b);
 				b.SkipField();
 				continue;
 			}
-			if (a == null)
-			{
-				CareerDAO careerDAO2 = new CareerDAO();
-				ProtoReader.NoteObject(careerDAO2, b);
-				a = careerDAO2;
-			}
+			if (a == null) ProtoReader.NoteObject(a = new CareerDAO(), b);
 			List<CareerGroupDAO> list = a.groups;
 			List<CareerGroupDAO> list2 = list;
 			if (list == null)
@@ -694,12 +534,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				a.groups = list2;
 			}
 		}
-		if (a == null)
-		{
-			CareerDAO careerDAO3 = new CareerDAO();
-			ProtoReader.NoteObject(careerDAO3, b);
-			a = careerDAO3;
-		}
+		if (a == null) ProtoReader.NoteObject(a = new CareerDAO(), b);
 		return a;
 	}
 

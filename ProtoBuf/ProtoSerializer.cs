@@ -1,5 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-#pragma warning disable CS1591, CS0612, CS3021, IDE1006
 
 namespace ProtoBuf
 {
