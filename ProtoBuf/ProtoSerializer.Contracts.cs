@@ -105,23 +105,14 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			return;
 		}
-		List<AchivementDAO>.Enumerator enumerator = a.achivements.GetEnumerator();
-		try
+		foreach (AchivementDAO item in a.achivements)
 		{
-			while (enumerator.MoveNext())
-			{
-				AchivementDAO current = enumerator.Current;
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				// StartSubItem and EndSubItem must stay paired around the nested Write, or the
-				// length prefix and the rest of the stream are corrupted.
-				SubItemToken value = ProtoWriter.StartSubItem(current, b);
-				Write(current, b);
-				ProtoWriter.EndSubItem(value, b);
-			}
-		}
-		finally
-		{
-			((IDisposable)enumerator).Dispose();
+			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+			// StartSubItem and EndSubItem must stay paired around the nested Write, or the
+			// length prefix and the rest of the stream are corrupted.
+			SubItemToken token = ProtoWriter.StartSubItem(item, b);
+			Write(item, b);
+			ProtoWriter.EndSubItem(token, b);
 		}
 	}
 
@@ -480,21 +471,12 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			return;
 		}
-		List<CareerGroupDAO>.Enumerator enumerator = a.groups.GetEnumerator();
-		try
+		foreach (CareerGroupDAO item in a.groups)
 		{
-			while (enumerator.MoveNext())
-			{
-				CareerGroupDAO current = enumerator.Current;
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				SubItemToken value = ProtoWriter.StartSubItem(current, b);
-				Write(current, b);
-				ProtoWriter.EndSubItem(value, b);
-			}
-		}
-		finally
-		{
-			((IDisposable)enumerator).Dispose();
+			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+			SubItemToken token = ProtoWriter.StartSubItem(item, b);
+			Write(item, b);
+			ProtoWriter.EndSubItem(token, b);
 		}
 	}
 
@@ -581,40 +563,22 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (a.scores != null)
 		{
-			List<GameScoreDAO>.Enumerator enumerator = a.scores.GetEnumerator();
-			try
+			foreach (GameScoreDAO item in a.scores)
 			{
-				while (enumerator.MoveNext())
-				{
-					GameScoreDAO current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-					SubItemToken value = ProtoWriter.StartSubItem(current, b);
-					Write(current, b);
-					ProtoWriter.EndSubItem(value, b);
-				}
-			}
-			finally
-			{
-				((IDisposable)enumerator).Dispose();
+				ProtoWriter.WriteFieldHeader(7, WireType.String, b);
+				SubItemToken token = ProtoWriter.StartSubItem(item, b);
+				Write(item, b);
+				ProtoWriter.EndSubItem(token, b);
 			}
 		}
 		if (a.bestScores != null)
 		{
-			List<GameScoreDAO>.Enumerator enumerator2 = a.bestScores.GetEnumerator();
-			try
+			foreach (GameScoreDAO item in a.bestScores)
 			{
-				while (enumerator2.MoveNext())
-				{
-					GameScoreDAO current2 = enumerator2.Current;
-					ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-					SubItemToken value2 = ProtoWriter.StartSubItem(current2, b);
-					Write(current2, b);
-					ProtoWriter.EndSubItem(value2, b);
-				}
-			}
-			finally
-			{
-				((IDisposable)enumerator2).Dispose();
+				ProtoWriter.WriteFieldHeader(8, WireType.String, b);
+				SubItemToken token = ProtoWriter.StartSubItem(item, b);
+				Write(item, b);
+				ProtoWriter.EndSubItem(token, b);
 			}
 		}
 		if (a.id != 0)
@@ -634,21 +598,12 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			return;
 		}
-		List<CareerGroupStageDAO>.Enumerator enumerator3 = a.stages.GetEnumerator();
-		try
+		foreach (CareerGroupStageDAO item in a.stages)
 		{
-			while (enumerator3.MoveNext())
-			{
-				CareerGroupStageDAO current3 = enumerator3.Current;
-				ProtoWriter.WriteFieldHeader(11, WireType.String, b);
-				SubItemToken value3 = ProtoWriter.StartSubItem(current3, b);
-				Write(current3, b);
-				ProtoWriter.EndSubItem(value3, b);
-			}
-		}
-		finally
-		{
-			((IDisposable)enumerator3).Dispose();
+			ProtoWriter.WriteFieldHeader(11, WireType.String, b);
+			SubItemToken token = ProtoWriter.StartSubItem(item, b);
+			Write(item, b);
+			ProtoWriter.EndSubItem(token, b);
 		}
 	}
 
