@@ -127,10 +127,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				continue;
 			}
 			if (a == null) ProtoReader.NoteObject(a = new AchivementsDAO(), b);
-			// list2 remembers the original list so the field is assigned only when a new list had
+			// original remembers the list a held, so the field is assigned only when a new list had
 			// to be created.
 			List<AchivementDAO> list = a.achivements;
-			List<AchivementDAO> list2 = list;
+			List<AchivementDAO> original = list;
 			if (list == null)
 			{
 				list = new List<AchivementDAO>();
@@ -140,18 +140,16 @@ public sealed partial class ProtoSerializer : TypeModel
 			// an object that already has achievements adds to them instead of replacing them.
 			do
 			{
-				List<AchivementDAO> list3 = list;
 				SubItemToken token = ProtoReader.StartSubItem(b);
 				// Passing null makes every element a fresh object.
 				AchivementDAO item = Read((AchivementDAO)null, b);
 				ProtoReader.EndSubItem(token, b);
-				list3.Add(item);
+				list.Add(item);
 			}
 			while (b.TryReadFieldHeader(fieldNumber));
-			list2 = ((list2 == list) ? null : list);
-			if (list2 != null)
+			if (list != original)
 			{
-				a.achivements = list2;
+				a.achivements = list;
 			}
 		}
 		if (a == null) ProtoReader.NoteObject(a = new AchivementsDAO(), b);
@@ -495,7 +493,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (a == null) ProtoReader.NoteObject(a = new CareerDAO(), b);
 			List<CareerGroupDAO> list = a.groups;
-			List<CareerGroupDAO> list2 = list;
+			List<CareerGroupDAO> original = list;
 			if (list == null)
 			{
 				list = new List<CareerGroupDAO>();
@@ -503,17 +501,15 @@ public sealed partial class ProtoSerializer : TypeModel
 			int fieldNumber = b.FieldNumber;
 			do
 			{
-				List<CareerGroupDAO> list3 = list;
 				SubItemToken token = ProtoReader.StartSubItem(b);
 				CareerGroupDAO item = Read((CareerGroupDAO)null, b);
 				ProtoReader.EndSubItem(token, b);
-				list3.Add(item);
+				list.Add(item);
 			}
 			while (b.TryReadFieldHeader(fieldNumber));
-			list2 = ((list2 == list) ? null : list);
-			if (list2 != null)
+			if (list != original)
 			{
-				a.groups = list2;
+				a.groups = list;
 			}
 		}
 		if (a == null) ProtoReader.NoteObject(a = new CareerDAO(), b);
