@@ -1,4 +1,3 @@
-using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoModels;
 

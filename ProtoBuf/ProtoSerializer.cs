@@ -104,7 +104,7 @@ namespace ProtoBuf
       string __pbn__message = obj.message;
       // Both null and "" are left out. A message of "" therefore reads back as whatever the new
       // object holds, not as "".
-      if((object)__pbn__message != null && __pbn__message != "")
+      if(__pbn__message != null && __pbn__message != "")
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(__pbn__message, dest);
@@ -189,42 +189,42 @@ namespace ProtoBuf
 
       string __pbn__stage = obj.stage;
       // Strings are written when non-null, empty ones included, unlike StatusMessage.message.
-      if((object)__pbn__stage != null)
+      if(__pbn__stage != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(__pbn__stage, dest);
       }
 
       string __pbn__semiName = obj.semiName;
-      if((object)__pbn__semiName != null)
+      if(__pbn__semiName != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(__pbn__semiName, dest);
       }
 
       string __pbn__quarterName = obj.quarterName;
-      if((object)__pbn__quarterName != null)
+      if(__pbn__quarterName != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(__pbn__quarterName, dest);
       }
 
       string __pbn__tirdPlaceName = obj.tirdPlaceName;
-      if((object)__pbn__tirdPlaceName != null)
+      if(__pbn__tirdPlaceName != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(__pbn__tirdPlaceName, dest);
       }
 
       string __pbn__finalsName = obj.finalsName;
-      if((object)__pbn__finalsName != null)
+      if(__pbn__finalsName != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(__pbn__finalsName, dest);
       }
 
       string __pbn__buttonName = obj.buttonName;
-      if((object)__pbn__buttonName != null)
+      if(__pbn__buttonName != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(__pbn__buttonName, dest);
